@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class GameTests {
+	// Before any test: the process's first wake.
+	static readonly string First;
+	static GameTests() {
+		First = Run("");
+	}
+
+	static string Run(string answers, params string[] buttons) {
+		var output = new StringWriter();
+		Console.SetIn(new StringReader(answers));
+		Console.SetOut(output);
+		Program.Main(buttons);
+		return output.ToString();
+	}
+
+	[Fact]
+	public void WakeStartsTheSdkThenActivates() {
+		Assert.Contains("initialized", First);
+		Assert.DoesNotContain("initialized", Run(""));
+	}
+
+	[Fact]
+	public void LogInDeclined() {
+		Assert.Contains("Canceled Login", Run("n\n", "LogIn"));
+	}
+
+	[Fact]
+	public void ShareGameover() {
+		Assert.Matches("(?m)^post\\d+$", Run("y\n", "ShareGameover"));
+		Assert.Contains("ShareLinkError", Run("n\n", "ShareGameover"));
+	}
+
+	[Fact]
+	public void ShareUsesTheWebDialog() {
+		Assert.Contains("WEB dialog", Run("y\n", "Share"));
+	}
+
+	[Fact]
+	public void SubmitScoreConnectsFirst() {
+		Environment.SetEnvironmentVariable("belranixstudio.circlepong.bestscore", "42");
+		Assert.DoesNotContain("Leaderboards", Run("", "SubmitScore"));
+		Assert.Contains("leaderboard_highscore: 42", Run("", "SubmitScore", "SubmitScore"));
+	}
+
+	[Fact]
+	public void ShowLeader() {
+		Assert.Contains("connected\nLeaderboards", Run("", "showLeader", "showLeader"));
+	}
+}

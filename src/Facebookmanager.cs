@@ -46,6 +46,11 @@ public class Facebookmanager : MonoBehaviour {
 		}
 	}
 	
+	// Pops up the share dialog after a log-in.
+	void pop() {
+		Share();
+	}
+	
 	// Share
 	public void ShareGameover(){
 

@@ -24,8 +24,11 @@ public class GameTests {
 	}
 
 	[Fact]
-	public void LogInDeclined() {
-		Assert.Contains("Canceled Login", Run("n\n", "LogIn"));
+	public void LogInPopsTheShareDialog() {
+		Assert.Contains("WEB dialog", Run("y\nn\n", "LogIn"));
+		var declined = Run("n\n", "LogIn");
+		Assert.Contains("Canceled Login", declined);
+		Assert.DoesNotContain("Share", declined);
 	}
 
 	[Fact]

@@ -20,7 +20,7 @@ public class GameTests {
 	[Fact]
 	public void WakeStartsTheSdkThenActivates() {
 		Assert.Contains("initialized", First);
-		Assert.DoesNotContain("initialized", Run(""));
+		Assert.Equal("FB app activated\n", Run(""));
 	}
 
 	[Fact]

@@ -58,8 +58,11 @@ namespace Facebook.Unity {
 
 		public static void ShareLink(Uri contentURL, string contentTitle, string contentDescription, Action<IShareResult> callback) {
 			var result = new Result();
-			if (Ask("Share " + contentURL + " in the " + Mobile.ShareDialogMode + " dialog?")) result.PostId = result.RawResult = "post" + ++posts;
-			else result.Cancelled = true;
+			if (Ask("Share " + contentURL + " in the " + Mobile.ShareDialogMode + " dialog?")) {
+				result.PostId = result.RawResult = "post" + ++posts;
+			} else {
+				result.Cancelled = true;
+			}
 			callback(result);
 		}
 

@@ -19,7 +19,6 @@ namespace UnityEngine {
 			if (method != null) method.Invoke(this, null);
 		}
 
-		// Lets time pass; the Invokes due run.
 		public static void Pass(float seconds) {
 			now += seconds;
 			foreach (var due in invokes.Where(i => i.Item1 <= now).OrderBy(i => i.Item1).ToList()) {

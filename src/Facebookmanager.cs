@@ -123,7 +123,7 @@ public class Facebookmanager : MonoBehaviour {
 		lastResponseTexture = null;
 		
 		// Some platforms return the empty string instead of null.
-		if (result.Error != null) {
+		if (!String.IsNullOrEmpty(result.Error)) {
 			lastResponse = "Error Response:\n" + result.Error;
 		} else if (!ApiQuery.Contains("/picture")) {
 			lastResponse = "Success Response:\n" + result.ToString();

@@ -36,7 +36,7 @@ public 	void SubmitScore(){
 	}
 	public void LBConnect(){
 		GooglePlayConnection.Instance.Connect ();
-		GameCenterInit = true;
+		GameCenterInit = GooglePlayConnection.Instance.IsConnected;
 	}
 
 }

@@ -68,7 +68,7 @@ namespace Facebook.Unity {
 
 		static bool Ask(string question) {
 			Debug.Log(question + " [y/n]");
-			return (Console.ReadLine() ?? "").Trim().StartsWith("y");
+			return Console.ReadLine() == "y";
 		}
 	}
 }

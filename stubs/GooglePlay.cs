@@ -5,22 +5,24 @@ using UnityEngine;
 public class GooglePlayConnection {
 	public static readonly GooglePlayConnection Instance = new GooglePlayConnection();
 
+	public bool IsConnected;
+
 	public void Connect() {
-		Debug.Log("Google Play connected");
+		Debug.Log("Google Play sign-in? [y/n]");
+		IsConnected = System.Console.ReadLine() == "y";
 	}
 }
 
 public class GooglePlayManager {
 	public static readonly GooglePlayManager Instance = new GooglePlayManager();
-	Dictionary<string, long> best = new Dictionary<string, long>();
+	Dictionary<string, long> scores = new Dictionary<string, long>();
 
 	public void SubmitScore(string leaderboardName, long score, string scoreTag) {
-		long old;
-		if (!best.TryGetValue(leaderboardName, out old) || score > old) best[leaderboardName] = score;
+		scores[leaderboardName] = score;
 	}
 
 	public void ShowLeaderBoardsUI() {
 		Debug.Log("Leaderboards:");
-		foreach (var board in best) Debug.Log(board.Key + ": " + board.Value);
+		foreach (var board in scores) Debug.Log(board.Key + ": " + board.Value);
 	}
 }

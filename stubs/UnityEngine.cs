@@ -13,7 +13,7 @@ namespace UnityEngine {
 			invokes.Add(Tuple.Create(now + time, (Action)(() => Call(methodName))));
 		}
 
-		// As the engine calls Awake: public or not; nothing when the script has none.
+		// As the engine calls Awake: public or not, if the script has one.
 		public void Call(string methodName) {
 			var method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			if (method != null) method.Invoke(this, null);

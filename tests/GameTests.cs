@@ -45,12 +45,12 @@ public class GameTests {
 	[Fact]
 	public void SubmitScoreConnectsFirst() {
 		Environment.SetEnvironmentVariable("belranixstudio.circlepong.bestscore", "42");
-		Assert.DoesNotContain("Leaderboards", Run("", "SubmitScore"));
-		Assert.Contains("leaderboard_highscore: 42", Run("", "SubmitScore", "SubmitScore"));
+		Assert.DoesNotContain("Leaderboards", Run("", "SubmitScore", "SubmitScore"));
+		Assert.Contains("leaderboard_highscore: 42", Run("y\n", "SubmitScore", "SubmitScore"));
 	}
 
 	[Fact]
 	public void ShowLeader() {
-		Assert.Contains("connected\nLeaderboards", Run("", "showLeader", "showLeader"));
+		Assert.Contains("[y/n]\nLeaderboards", Run("y\n", "showLeader", "showLeader"));
 	}
 }
